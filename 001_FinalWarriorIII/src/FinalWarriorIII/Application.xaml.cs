@@ -1,0 +1,6 @@
+namespace FinalWarriorIII
+{
+    public partial class Application : System.Windows.Application
+    {
+    }
+}

@@ -1,0 +1,6 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace FinalWarrior.My
+{
+}
