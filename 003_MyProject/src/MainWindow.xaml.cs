@@ -241,6 +241,7 @@ namespace FinalWarrior
                     {
                         TextBox1.Text = "大魔王「ワシの恐ろしさを見せて進ぜよう」\r戦闘がはじまった";
                         k = 100;
+                        j = 0;
                         break;
                     }
 
@@ -396,6 +397,7 @@ namespace FinalWarrior
                     {
                         TextBox1.Text = "大魔王は挑戦を断った";
                         i = 999;
+                        j = 0;
                         break;
                     }
             }
@@ -416,7 +418,7 @@ namespace FinalWarrior
             }
             else if (k >= 100)
             {
-                TextBox1.Text = "勇者は遊び人にビンタをした\r遊び人に150のダメージ";
+                TextBox1.Text = "大魔王は遊び人にビンタをした\r遊び人に150のダメージ";
                 i = 62;
                 k += 1;
             }
@@ -435,7 +437,7 @@ namespace FinalWarrior
                 TextBox1.Text = "大魔王は遊び人を見逃さなかった";
                 i = 1001;
             }
-            else if (k < 8)
+            else if (k >= 1 && k < 8)
             {
                 TextBox1.Text = "大魔王は大爆発の呪文を唱えた\r勇者に300のダメージ";
                 i = 13;
@@ -483,19 +485,19 @@ namespace FinalWarrior
         // 復活ボタンをタッチしたとき
         private void Button8_TouchDown(object sender, TouchEventArgs e)
         {
-            if (k < 7)
+            if (k >= 1 && k < 7)
             {
                 TextBox1.Text = "大魔王はギャグをかました\r勇者は凍りついた";
                 k += 2;
                 i = 13;
             }
-            else if (k >= 100)
+            else if (k >= 100 && k != 999)
             {
                 TextBox1.Text = "大魔王はギャグをかました\r遊び人は喜んだ";
                 k += 2;
                 i = 62;
             }
-            else if (k >= 7)
+            else if (k >= 7 && k != 999)
             {
                 TextBox1.Text = "大魔王は復活の呪文を使った\rしかし魔王は生き返らない";
                 i = 13;

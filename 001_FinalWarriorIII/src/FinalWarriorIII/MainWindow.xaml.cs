@@ -68,6 +68,7 @@ namespace FinalWarriorIII
                     break;
                 case 8:
                     TextBox1.Text = "勇者は魔王になった！！" + "\r" + "と思った瞬間、天罰が下った";
+                    j = 0;
                     break;
                 case 9:
                     TextBox1.Text = "元勇者は全滅した、ゲームオーバー";
@@ -144,6 +145,7 @@ namespace FinalWarriorIII
                 case 61:
                     TextBox1.Text = "勇者「望むところだ」" + "\r" + "戦闘がはじまった";
                     k = 100;
+                    j = 0;
                     break;
                 case 62:
                     daiou = new Random().Next(4);
@@ -222,6 +224,7 @@ namespace FinalWarriorIII
                 case 3:
                     TextBox1.Text = "勇者は竜神様を敬遠した";
                     i = 999;
+                    j = 0;
                     break;
             }
         }
@@ -258,7 +261,7 @@ namespace FinalWarriorIII
                 TextBox1.Text = "元勇者はモンスターに成り下がった";
                 i = 1001;
             }
-            else if (k < 8)
+            else if (k >= 1 && k < 8)
             {
                 TextBox1.Text = "勇者は回復の呪文を唱えた";
                 i = 13;
@@ -289,7 +292,7 @@ namespace FinalWarriorIII
                 TextBox1.Text = "ハードボイルドな本を手に入れた！" + "\r" + "しかしつまらない内容だった";
                 i = 1001;
             }
-            else if (k == 100)
+            else if (k >= 100)
             {
                 TextBox1.Text = "勇者は逃げ出した";
                 i = 999;
@@ -303,19 +306,19 @@ namespace FinalWarriorIII
 
         private void Button8_TouchDown(object sender, TouchEventArgs e)
         {
-            if (k < 7)
+            if (k >= 1 && k < 7)
             {
                 TextBox1.Text = "勇者は「武器」を使った" + "\r" + "大魔王に450のダメージ";
                 k = k + 2;
                 i = 13;
             }
-            else if (k >= 100)
+            else if (k >= 100 && k != 999)
             {
                 TextBox1.Text = "勇者は「武器」を使った" + "\r" + "竜神様に 250のダメージ";
                 k = k + 2;
                 i = 62;
             }
-            else if (k >= 7)
+            else if (k >= 7 && k != 999)
             {
                 TextBox1.Text = "勇者は復活の呪文を使った" + "\r" + "しかし誰も生き返らない！";
                 i = 13;

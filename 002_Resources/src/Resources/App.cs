@@ -182,6 +182,7 @@ public partial class MainWindow : System.Windows.Window
 
 			case 61:
 				TextBox1.Text = "主人公は賢者になった";
+				j = 0;
 				break;
 
 			case 62:
@@ -191,6 +192,7 @@ public partial class MainWindow : System.Windows.Window
 
 			case 63:
 				TextBox1.Text = "賢者「ハリケーンよ。世界平和のために再挑戦する！」";
+				j = 0;
 				break;
 
 			case 64:
@@ -289,10 +291,12 @@ public partial class MainWindow : System.Windows.Window
 			case 3:
 				TextBox1.Text = "遊び人のままもう一度大魔王に挑戦することにした";
 				i = 6;
+				j = 0;
 				break;
 			case 4:
 				TextBox1.Text = "せっかくだから大魔王に再挑戦することにした";
 				i = 63;
+				j = 0;
 				break;
 		}
 	}
@@ -331,7 +335,7 @@ public partial class MainWindow : System.Windows.Window
 			TextBox1.Text = "大魔王は遊び人を見逃さなかった";
 			i = 1001;
 		}
-		else if (k < 8)
+		else if (k >= 1 && k < 8)
 		{
 			TextBox1.Text = "遊び人は不思議な踊りを踊った\rしかし何もおきなかった";
 			i = 13;
@@ -382,7 +386,7 @@ public partial class MainWindow : System.Windows.Window
 	private void Button8_TouchDown(object sender, System.Windows.Input.TouchEventArgs e)
 	{
 		user = 4;
-		if (k < 7)
+		if (k >= 1 && k < 7)
 		{
 			TextBox1.Text = "遊び人は炎を吐いた\r大魔王は450のダメージを受けた";
 			k = k + 2;
