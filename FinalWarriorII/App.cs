@@ -101,8 +101,7 @@ public partial class MainWindow : System.Windows.Window
 				break;
 			case 11:
 				{
-					var rnd = new System.Random();
-					daiou = rnd.Next(3 + 1);
+					daiou = new Random().Next(4);
 					if (daiou == 0)
 					{
 						TextBox1.Text = "大魔王は大火炎をはいた\r遊び人に100のダメージ";
@@ -129,8 +128,7 @@ public partial class MainWindow : System.Windows.Window
 
 			case 13:
 				{
-					var rnd = new System.Random();
-					daiou = rnd.Next(3 + 1);
+					daiou = new Random().Next(4);
 					if (daiou == 0)
 					{
 						TextBox1.Text = "大魔王は大火炎をはいた\r遊び人に100のダメージ";
@@ -202,8 +200,7 @@ public partial class MainWindow : System.Windows.Window
 
 			case 65:
 				{
-					var rnd = new System.Random();
-					daiou = rnd.Next(3 + 1);
+					daiou = new Random().Next(4);
 					if (daiou == 0)
 					{
 						TextBox1.Text = "大魔王は大火炎をはいた\r賢者に100のダメージ";
